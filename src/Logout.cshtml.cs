@@ -16,6 +16,8 @@ using Piranha.Manager;
 using Piranha.Manager.Models;
 using Piranha.Models;
 using Piranha.Security;
+[assembly: RazorCompiledItem(typeof(AspNetCore.Areas_Manager_Pages_Logout), "mvc.1.0.razor-page", "/Areas/Manager/Pages/Logout.cshtml")]
+[assembly: Microsoft.AspNetCore.Mvc.ApplicationParts.ProvideApplicationPartFactory("Microsoft.AspNetCore.Mvc.ApplicationParts.ConsolidatedAssemblyApplicationPartFactory, Microsoft.AspNetCore.Mvc.Razor")]
 namespace AspNetCore
 {
     #line hidden
